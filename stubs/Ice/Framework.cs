@@ -104,14 +104,7 @@ namespace Ice.Lib.Framework
     {
         public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType notifyType)
         {
-            Sender = sender;
-            Row = row;
-            NotifyType = notifyType;
         }
-
-        public object Sender { get; private set; }
-        public int Row { get; private set; }
-        public EpiTransaction.NotifyType NotifyType { get; private set; }
     }
 
     /// <summary>
