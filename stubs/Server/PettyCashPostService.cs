@@ -32,10 +32,11 @@ namespace StandIn.Server
 
         public PettyCashPostDataSet GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
+            string key = TaskKey(agentID, agentSchedNum, agentTaskNum);
             Tuple<string, PettyCashPostDataSet> task;
-            if (!AgentTasks.TryGetValue(TaskKey(agentID, agentSchedNum, agentTaskNum), out task))
+            if (!AgentTasks.TryGetValue(key, out task))
             {
-                throw new InvalidOperationException("No task " + TaskKey(agentID, agentSchedNum, agentTaskNum) + " is scheduled.");
+                throw new InvalidOperationException("No task " + key + " is scheduled.");
             }
             return Copy(task.Item2);
         }
