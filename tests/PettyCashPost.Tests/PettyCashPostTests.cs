@@ -74,7 +74,7 @@ namespace PettyCashPost.Tests
         }
 
         [Fact]
-        public void ScheduledTaskIsRecalledOnlyOverALoadedRow()
+        public void ScheduledTaskIsRecalledAndAnEmptyTaskKeepsTheRow()
         {
             Transaction trans = Start("CD1", "42", "2026-12-01");
             trans.CurActType = "P";
@@ -89,8 +89,11 @@ namespace PettyCashPost.Tests
             Assert.Equal("P", trans.CurActType);
 
             trans.ClearDataSets();
+            trans.SubmitToAgent("AG", 5, 3);
             trans.GetParamsFromAgent("AG", 5, 2);
-            Assert.Equal("", trans.CashDeskID);
+            Assert.Equal("CD1", trans.CashDeskID);
+            trans.GetParamsFromAgent("AG", 5, 3);
+            Assert.Equal("CD1", trans.CashDeskID);
         }
 
         [Fact]

@@ -106,9 +106,9 @@ namespace Erp.Adapters
             try
             {
                 tmpDs = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-                // Fetched agent parameters replace the current ones only when a parameter row is
-                // already loaded. Otherwise the local data stays as it is.
-                if (procData.PettyCashPostProcess.Count > 0)
+                // Fetched agent parameters replace the current ones only when the task returns a
+                // parameter row. Otherwise the local data stays as it is.
+                if (tmpDs.PettyCashPostProcess.Count > 0)
                 {
                     procData.Clear();
                     procData.Merge(tmpDs, false, System.Data.MissingSchemaAction.Ignore);
