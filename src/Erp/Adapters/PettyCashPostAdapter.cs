@@ -99,13 +99,13 @@ namespace Erp.Adapters
             return bResult;
         }
 
-        public bool GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             Erp.Proc.PettyCashPostDataSet tmpDs;
             bool bResult = true;
             try
             {
-                tmpDs = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+                tmpDs = procBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
                 // Fetched agent parameters replace the current ones only when the task returns a
                 // parameter row. Otherwise the local data stays as it is.
                 if (tmpDs.PettyCashPostProcess.Count > 0)
@@ -151,13 +151,13 @@ namespace Erp.Adapters
             return bResult;
         }
 
-        public bool SubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             bool bResult = true;
             try
             {
                 // The process name matches the one passed to SaveProcessTask.
-                procBO.SubmitToAgent(procData, agentID, angetSchedNum, agentTaskNum, "Erp.UIProc.PettyCashPost");
+                procBO.SubmitToAgent(procData, agentID, agentSchedNum, agentTaskNum, "Erp.UIProc.PettyCashPost");
             }
             catch
             {
