@@ -185,9 +185,7 @@ namespace Erp.UI.Proc.PettyCashPost
         }
         protected override bool adapterGetNewParameters()
         {
-            bool bResult = true;
-            bResult = adapter.GetNewParameters();
-            return bResult;
+            return adapter.GetNewParameters();
         }
         protected override void adapterGetParamTaskDef()
         {
